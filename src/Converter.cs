@@ -33,7 +33,7 @@ namespace NekoKey
         {
             return new char[] { 
                 /* 1 */    'ぁ','ぃ',
-                /* 3 */   'ぅ','ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ッ',    'ヲ',    'ー',      '、', 
+                /* 3 */   'ぅ','ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ッ',    'ー',      '、', 
                 /* 10+1 */ 'ぁ', 'ぃ', 'ぅ', 'ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ',  'ー'
             };
         }
@@ -45,7 +45,7 @@ namespace NekoKey
         {
             return new char[] { 
                 /* 1 */    'ヴ', 'ヴ',
-                /* 3 */    'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ','ヴ',
+                /* 3 */    'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ',
                 /* 10+1 */ 'ぁ', 'ぃ', 'ぅ', 'ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ー'
                                         
             };
@@ -97,9 +97,8 @@ namespace NekoKey
             char[] modded = getOrignalCharModList();
             for (int i = 0; i < data.Length; i++)
             {
-                // The comparison is done on strings: "+" followed by the stored character, against
-                // the modded entry.
-                if ("+"+data[i]==""+modded[i]) orignal[i] = data[i];
+                // A stored character replaces the default of its key; a space keeps the default.
+                if (data[i] != ' ') orignal[i] = data[i];
             }
             Logger.WriteLine(orignal);
             return orignal;
@@ -108,6 +107,12 @@ namespace NekoKey
         // キー変換情報
         List<Keys> list = new List<Keys>();
         char[] data = new char[20];
+
+        public Converter()
+        {
+            list.AddRange(getTargetKeyList());
+            data = getCharList();
+        }
 
         /// <summary>
         /// 2つのキーを文字列に変換する
@@ -160,7 +165,8 @@ namespace NekoKey
         /// <param name="isTarget"></param>
         public bool isTargetKey(Keys key)
         {
-            return list.Contains(key);
+            // The number-row keys count only while 数字キーでも入力する is on.
+            return list.Contains(key) && (Config.INSTANCE.useDKey || key < Keys.D0 || Keys.D9 < key);
         }
 
     }

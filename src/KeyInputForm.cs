@@ -36,6 +36,8 @@ namespace NekoKey {
             _key.Control = e.Control;
             _key.Alt = e.Alt;
             textBox1.Text = e.KeyCode.ToString();
+            // The check boxes show the modifiers pressed, since btnOk_Click reads them back.
+            key = _key;
             e.Handled = true;
         }
 

@@ -14,8 +14,9 @@ namespace NekoKey
         {
             try
             {
-                string path = String.Format("file://{0}\\{1}", AppDomain.CurrentDomain.BaseDirectory, filename);
+                string path = String.Format("{0}\\{1}", AppDomain.CurrentDomain.BaseDirectory, filename);
                 Logger.WriteLine(path);
+                Trace.AutoFlush = true;
                 Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(path));
             }
             catch (Exception ex)
