@@ -182,11 +182,11 @@ namespace NekoKey {
                 case "MYKEY": INSTANCE._convert = CONVERT_TYPE.MYKEY; break;
                 case "ALWAYS": INSTANCE._convert = CONVERT_TYPE.ALWAYS; break;
                 }
-                // If this throws, hideInStart and useDKey are never read and keep their field
-                // defaults.
-                INSTANCE._myKey.set( Properties.Settings.Default.myKey);
                 INSTANCE._hideInStart = Properties.Settings.Default.hideInStart;
                 INSTANCE._useDKey = Properties.Settings.Default.useDKey;
+                // Read last, so that a hotkey text that does not parse leaves the other settings
+                // loaded.
+                INSTANCE._myKey.set( Properties.Settings.Default.myKey);
             } catch (Exception ex) {
 
                 // Failures are only logged; loading does not retry.

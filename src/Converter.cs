@@ -20,8 +20,9 @@ namespace NekoKey
             return new Keys[]
             {
   /* 1 */  Keys.D1, Keys.D2            
-  /* 3 */ ,Keys.D3, Keys.D4, Keys.D5, Keys.D6, Keys.D7, Keys.D8, Keys.D9, Keys.D0, Keys.OemMinus, Keys.Oemcomma
+  /* 3 */ ,Keys.D3, Keys.D4, Keys.D5, Keys.D6, Keys.D7, Keys.D8, Keys.D9, Keys.D0
   /* 11 */,Keys.NumPad1, Keys.NumPad2, Keys.NumPad3, Keys.NumPad4, Keys.NumPad5, Keys.NumPad6, Keys.NumPad7, Keys.NumPad8, Keys.NumPad9, Keys.NumPad0
+  /* 21 */,Keys.OemMinus, Keys.Oemcomma
             };
         }
 
@@ -33,8 +34,9 @@ namespace NekoKey
         {
             return new char[] { 
                 /* 1 */    'ぁ','ぃ',
-                /* 3 */   'ぅ','ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ッ',    'ー',      '、', 
-                /* 10+1 */ 'ぁ', 'ぃ', 'ぅ', 'ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ',  'ー'
+                /* 3 */   'ぅ','ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ッ',
+                /* 10+1 */ 'ぁ', 'ぃ', 'ぅ', 'ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ',  'ー',
+                /* 20+1 */ 'ー',      '、'
             };
         }
         /// <summary>
@@ -45,8 +47,9 @@ namespace NekoKey
         {
             return new char[] { 
                 /* 1 */    'ヴ', 'ヴ',
-                /* 3 */    'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ',
-                /* 10+1 */ 'ぁ', 'ぃ', 'ぅ', 'ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ー'
+                /* 3 */    'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ', 'ヴ',
+                /* 10+1 */ 'ぁ', 'ぃ', 'ぅ', 'ぇ', 'ぉ', 'ゃ', 'ゅ', 'ょ', 'ゎ', 'ー',
+                /* 20+1 */ 'ヴ', 'ヴ'
                                         
             };
        } 
@@ -126,7 +129,7 @@ namespace NekoKey
             {
                 // Each key is looked up by its position in list. A key not in list gives index -1
                 // and throws.
-                s.Append(data[list.IndexOf(current[i])]);
+                s.Append(checkChar(data[list.IndexOf(current[i])]));
             }
             return s.ToString();
         }

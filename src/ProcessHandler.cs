@@ -17,7 +17,9 @@ namespace NekoKey
             // Lowering both names makes the match case-insensitive. The full path is compared.
             searchFileName = searchFileName.ToLower();
 
+            // Each process object is disposed once it has been checked.
             foreach (var p in Process.GetProcesses())
+            using (p)
             {
                 string fileName;
                 try

@@ -76,18 +76,24 @@ namespace NekoKey.Tests
             using (MainForm form = showMainForm(Config.CONVERT_TYPE.ALWAYS))
             {
                 find<CheckBox>(form, "btnConvert").Checked = true;
+                Assert.Equal("ぁ", find<Label>(field<KeyEditForm>(form, "keyEdit"), "NumpadLabel1").Text);
                 onDialog<KeyEditForm>(dialog =>
                 {
-                    find<TextBox>(dialog, "textNumpadLabel3").Text = "+a";
-                    find<TextBox>(dialog, "textNumpadLabel5").Text = "+c";
+                    find<TextBox>(dialog, "textNumpadLabel1").Text = "+a";
+                    find<TextBox>(dialog, "textNumpadLabel2").Text = "++";
+                    find<TextBox>(dialog, "textNumpadLabel3").Text = "+c";
                     find<Button>(dialog, "btnOK").PerformClick();
                 });
                 find<Button>(form, "btnEdit").PerformClick();
 
-                Assert.Equal("a", File.ReadAllLines("setting.txt")[12]);
+                Assert.Equal("a", File.ReadAllLines("setting.txt")[10]);
                 Assert.True(press(form, Keys.NumPad1));
                 Assert.True(press(form, Keys.NumPad3));
                 Assert.Equal("ac", field<string>(form, "sended"));
+                // A plus sign goes to SendKeys in braces, so it is typed and not read as Shift.
+                press(form, Keys.NumPad1);
+                Assert.True(press(form, Keys.NumPad2));
+                Assert.Equal("a{+}", field<string>(form, "sended"));
                 Assert.False(press(form, Keys.A));
 
                 find<CheckBox>(form, "btnConvert").Checked = false;
@@ -155,6 +161,15 @@ namespace NekoKey.Tests
         {
             using (MainForm form = showMainForm(Config.CONVERT_TYPE.MYKEY))
             {
+                // Closing the dialog without OK keeps the hotkey.
+                onDialog<KeyInputForm>(dialog =>
+                {
+                    keyDown(dialog, Keys.F5);
+                    dialog.Close();
+                });
+                find<Button>(form, "btnSetMyKey").PerformClick();
+                Assert.Equal("F12", Config.INSTANCE.MyKeyText);
+
                 onDialog<KeyInputForm>(dialog =>
                 {
                     keyDown(dialog, Keys.F11 | Keys.Control | Keys.Shift);
