@@ -17,25 +17,25 @@ namespace NekoKey {
 
         private void InitializeComponent() {
             this.label1 = new System.Windows.Forms.Label();
-            this.label11 = new System.Windows.Forms.TextBox();
+            this.textLabel1 = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.label12 = new System.Windows.Forms.TextBox();
+            this.textLabel2 = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.label13 = new System.Windows.Forms.TextBox();
+            this.textLabel3 = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.label14 = new System.Windows.Forms.TextBox();
+            this.textLabel4 = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.label15 = new System.Windows.Forms.TextBox();
+            this.textLabel5 = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.label16 = new System.Windows.Forms.TextBox();
+            this.textLabel6 = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.label17 = new System.Windows.Forms.TextBox();
+            this.textLabel7 = new System.Windows.Forms.TextBox();
             this.label8 = new System.Windows.Forms.Label();
-            this.label18 = new System.Windows.Forms.TextBox();
+            this.textLabel8 = new System.Windows.Forms.TextBox();
             this.label9 = new System.Windows.Forms.Label();
-            this.label19 = new System.Windows.Forms.TextBox();
+            this.textLabel9 = new System.Windows.Forms.TextBox();
             this.label10 = new System.Windows.Forms.Label();
-            this.label20 = new System.Windows.Forms.TextBox();
+            this.textLabel10 = new System.Windows.Forms.TextBox();
             this.NumpadLabel1 = new System.Windows.Forms.Label();
             this.textNumpadLabel1 = new System.Windows.Forms.TextBox();
             this.NumpadLabel2 = new System.Windows.Forms.Label();
@@ -68,12 +68,12 @@ namespace NekoKey {
             this.label1.TabIndex = 0;
             this.label1.Text = "label1";
             // 
-            // label11
+            // textLabel1
             // 
-            this.label11.Location = new System.Drawing.Point(42, 12);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(80, 19);
-            this.label11.TabIndex = 1;
+            this.textLabel1.Location = new System.Drawing.Point(42, 12);
+            this.textLabel1.Name = "textLabel1";
+            this.textLabel1.Size = new System.Drawing.Size(80, 19);
+            this.textLabel1.TabIndex = 1;
             // 
             // label2
             // 
@@ -84,12 +84,12 @@ namespace NekoKey {
             this.label2.TabIndex = 2;
             this.label2.Text = "label2";
             // 
-            // label12
+            // textLabel2
             // 
-            this.label12.Location = new System.Drawing.Point(42, 37);
-            this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(80, 19);
-            this.label12.TabIndex = 3;
+            this.textLabel2.Location = new System.Drawing.Point(42, 37);
+            this.textLabel2.Name = "textLabel2";
+            this.textLabel2.Size = new System.Drawing.Size(80, 19);
+            this.textLabel2.TabIndex = 3;
             // 
             // label3
             // 
@@ -100,12 +100,12 @@ namespace NekoKey {
             this.label3.TabIndex = 4;
             this.label3.Text = "label3";
             // 
-            // label13
+            // textLabel3
             // 
-            this.label13.Location = new System.Drawing.Point(42, 62);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(80, 19);
-            this.label13.TabIndex = 5;
+            this.textLabel3.Location = new System.Drawing.Point(42, 62);
+            this.textLabel3.Name = "textLabel3";
+            this.textLabel3.Size = new System.Drawing.Size(80, 19);
+            this.textLabel3.TabIndex = 5;
             // 
             // label4
             // 
@@ -116,12 +116,12 @@ namespace NekoKey {
             this.label4.TabIndex = 6;
             this.label4.Text = "label4";
             // 
-            // label14
+            // textLabel4
             // 
-            this.label14.Location = new System.Drawing.Point(42, 87);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(80, 19);
-            this.label14.TabIndex = 7;
+            this.textLabel4.Location = new System.Drawing.Point(42, 87);
+            this.textLabel4.Name = "textLabel4";
+            this.textLabel4.Size = new System.Drawing.Size(80, 19);
+            this.textLabel4.TabIndex = 7;
             // 
             // label5
             // 
@@ -132,12 +132,12 @@ namespace NekoKey {
             this.label5.TabIndex = 8;
             this.label5.Text = "label5";
             // 
-            // label15
+            // textLabel5
             // 
-            this.label15.Location = new System.Drawing.Point(42, 112);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(80, 19);
-            this.label15.TabIndex = 9;
+            this.textLabel5.Location = new System.Drawing.Point(42, 112);
+            this.textLabel5.Name = "textLabel5";
+            this.textLabel5.Size = new System.Drawing.Size(80, 19);
+            this.textLabel5.TabIndex = 9;
             // 
             // label6
             // 
@@ -148,12 +148,12 @@ namespace NekoKey {
             this.label6.TabIndex = 10;
             this.label6.Text = "label6";
             // 
-            // label16
+            // textLabel6
             // 
-            this.label16.Location = new System.Drawing.Point(42, 137);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(80, 19);
-            this.label16.TabIndex = 11;
+            this.textLabel6.Location = new System.Drawing.Point(42, 137);
+            this.textLabel6.Name = "textLabel6";
+            this.textLabel6.Size = new System.Drawing.Size(80, 19);
+            this.textLabel6.TabIndex = 11;
             // 
             // label7
             // 
@@ -164,12 +164,12 @@ namespace NekoKey {
             this.label7.TabIndex = 12;
             this.label7.Text = "label7";
             // 
-            // label17
+            // textLabel7
             // 
-            this.label17.Location = new System.Drawing.Point(42, 162);
-            this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(80, 19);
-            this.label17.TabIndex = 13;
+            this.textLabel7.Location = new System.Drawing.Point(42, 162);
+            this.textLabel7.Name = "textLabel7";
+            this.textLabel7.Size = new System.Drawing.Size(80, 19);
+            this.textLabel7.TabIndex = 13;
             // 
             // label8
             // 
@@ -180,12 +180,12 @@ namespace NekoKey {
             this.label8.TabIndex = 14;
             this.label8.Text = "label8";
             // 
-            // label18
+            // textLabel8
             // 
-            this.label18.Location = new System.Drawing.Point(42, 187);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(80, 19);
-            this.label18.TabIndex = 15;
+            this.textLabel8.Location = new System.Drawing.Point(42, 187);
+            this.textLabel8.Name = "textLabel8";
+            this.textLabel8.Size = new System.Drawing.Size(80, 19);
+            this.textLabel8.TabIndex = 15;
             // 
             // label9
             // 
@@ -196,12 +196,12 @@ namespace NekoKey {
             this.label9.TabIndex = 16;
             this.label9.Text = "label9";
             // 
-            // label19
+            // textLabel9
             // 
-            this.label19.Location = new System.Drawing.Point(42, 212);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(80, 19);
-            this.label19.TabIndex = 17;
+            this.textLabel9.Location = new System.Drawing.Point(42, 212);
+            this.textLabel9.Name = "textLabel9";
+            this.textLabel9.Size = new System.Drawing.Size(80, 19);
+            this.textLabel9.TabIndex = 17;
             // 
             // label10
             // 
@@ -212,12 +212,12 @@ namespace NekoKey {
             this.label10.TabIndex = 18;
             this.label10.Text = "label10";
             // 
-            // label20
+            // textLabel10
             // 
-            this.label20.Location = new System.Drawing.Point(42, 237);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(80, 19);
-            this.label20.TabIndex = 19;
+            this.textLabel10.Location = new System.Drawing.Point(42, 237);
+            this.textLabel10.Name = "textLabel10";
+            this.textLabel10.Size = new System.Drawing.Size(80, 19);
+            this.textLabel10.TabIndex = 19;
             // 
             // NumpadLabel1
             // 
@@ -398,25 +398,25 @@ namespace NekoKey {
             this.ClientSize = new System.Drawing.Size(268, 297);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.label11);
+            this.Controls.Add(this.textLabel1);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.label12);
+            this.Controls.Add(this.textLabel2);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.label13);
+            this.Controls.Add(this.textLabel3);
             this.Controls.Add(this.label4);
-            this.Controls.Add(this.label14);
+            this.Controls.Add(this.textLabel4);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.label15);
+            this.Controls.Add(this.textLabel5);
             this.Controls.Add(this.label6);
-            this.Controls.Add(this.label16);
+            this.Controls.Add(this.textLabel6);
             this.Controls.Add(this.label7);
-            this.Controls.Add(this.label17);
+            this.Controls.Add(this.textLabel7);
             this.Controls.Add(this.label8);
-            this.Controls.Add(this.label18);
+            this.Controls.Add(this.textLabel8);
             this.Controls.Add(this.label9);
-            this.Controls.Add(this.label19);
+            this.Controls.Add(this.textLabel9);
             this.Controls.Add(this.label10);
-            this.Controls.Add(this.label20);
+            this.Controls.Add(this.textLabel10);
             this.Controls.Add(this.NumpadLabel1);
             this.Controls.Add(this.textNumpadLabel1);
             this.Controls.Add(this.NumpadLabel2);
@@ -450,25 +450,25 @@ namespace NekoKey {
 
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox label11;
+        private System.Windows.Forms.TextBox textLabel1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox label12;
+        private System.Windows.Forms.TextBox textLabel2;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox label13;
+        private System.Windows.Forms.TextBox textLabel3;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox label14;
+        private System.Windows.Forms.TextBox textLabel4;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.TextBox label15;
+        private System.Windows.Forms.TextBox textLabel5;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.TextBox label16;
+        private System.Windows.Forms.TextBox textLabel6;
         private System.Windows.Forms.Label label7;
-        private System.Windows.Forms.TextBox label17;
+        private System.Windows.Forms.TextBox textLabel7;
         private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.TextBox label18;
+        private System.Windows.Forms.TextBox textLabel8;
         private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.TextBox label19;
+        private System.Windows.Forms.TextBox textLabel9;
         private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.TextBox label20;
+        private System.Windows.Forms.TextBox textLabel10;
         private System.Windows.Forms.Label NumpadLabel1;
         private System.Windows.Forms.TextBox textNumpadLabel1;
         private System.Windows.Forms.Label NumpadLabel2;

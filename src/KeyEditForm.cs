@@ -18,7 +18,7 @@ namespace NekoKey {
                 label1,label2,label3,label4,label5,label6,label7,label8,label9,label10,
                 NumpadLabel1,NumpadLabel2,NumpadLabel3,NumpadLabel4,NumpadLabel5,NumpadLabel6,NumpadLabel7,NumpadLabel8,NumpadLabel9,NumpadLabel10
             };
-            aTextBox = new TextBox[]{label11, label12, label13, label14, label15, label16, label17, label18, label19, label20,
+            aTextBox = new TextBox[]{textLabel1, textLabel2, textLabel3, textLabel4, textLabel5, textLabel6, textLabel7, textLabel8, textLabel9, textLabel10,
                 textNumpadLabel1,textNumpadLabel2,textNumpadLabel3,textNumpadLabel4,textNumpadLabel5,textNumpadLabel6,textNumpadLabel7,textNumpadLabel8,textNumpadLabel9,textNumpadLabel10
             };
         }
