@@ -52,7 +52,7 @@ namespace KeyHook
                 case WM_KEYUP: case WM_SYSKEYUP: upDown = KeyboardUpDown.Up; break;
                 default: return false;
             }
-            KeyboardHookedEventArgs e = new KeyboardHookedEventArgs(upDown, (Keys)(int)m.WParam.ToInt64() & Keys.KeyCode);
+            KeyboardHookedEventArgs e = new KeyboardHookedEventArgs(upDown, (Keys)m.WParam.ToInt64() & Keys.KeyCode);
             KeyboardHooked?.Invoke(this, e);
             return e.Cancel;
         }
